@@ -1,7 +1,7 @@
 using Taltatec.Vanguard.CRS.BusinessEntities.Device;
 using Taltatec.Vanguard.Device.Infrastructure;
 using Taltatec.Vanguard.Infrastructure.Serialization;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace Taltatec.Vanguard.Device.Executors.Entities
 {

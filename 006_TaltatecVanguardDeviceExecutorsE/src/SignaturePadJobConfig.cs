@@ -1,4 +1,4 @@
-using Taltatec.Vanguard.Infrastructure.ReferenceData.Enums;
+using static Taltatec.Vanguard.Infrastructure.ReferenceData.Enums;
 
 namespace Taltatec.Vanguard.Device.Executors.Entities
 {

@@ -1,5 +1,5 @@
 using System;
-using Taltatec.Vanguard.Infrastructure.ReferenceData.Enums;
+using static Taltatec.Vanguard.Infrastructure.ReferenceData.Enums;
 
 namespace Taltatec.Vanguard.Essentials.Entities
 {

@@ -540,7 +540,8 @@ namespace Taltatec.Vanguard.Infrastructure.ReferenceData
             eFormNoReceipt = 10,
             IANeForm = 16,
             UANeForm = 17,
-            OCR = 18
+            OCR = 18,
+            OutSideWorld = 0
         }
 
         public enum PageSize

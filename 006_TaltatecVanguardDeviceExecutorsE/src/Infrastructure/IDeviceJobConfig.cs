@@ -1,0 +1,10 @@
+namespace Taltatec.Vanguard.Device.Infrastructure
+{
+    /// <summary>
+    /// Marks the settings of a device job; the types registered under it can be rebuilt from
+    /// stored text.
+    /// </summary>
+    public interface IDeviceJobConfig
+    {
+    }
+}
