@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using Taltatec.Vanguard.TempFileCleaner;
 using Xunit;
 
@@ -22,53 +23,53 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void DeletesOneFile()
+        public async Task DeletesOneFile()
         {
             var path = Touch("one.tmp");
-            TempFileCleaner.Instance.DeleteFileAsync(path).Wait();
+            await TempFileCleaner.Instance.DeleteFileAsync(path);
             Assert.False(File.Exists(path));
         }
 
         [Fact]
-        public void DeletesSeveralFilesAndLeavesTheRest()
+        public async Task DeletesSeveralFilesAndLeavesTheRest()
         {
             var a = Touch("a.tmp");
             var b = Touch("b.tmp");
             var kept = Touch("c.tmp");
-            TempFileCleaner.Instance.DeleteFilesAsync(a, b).Wait();
+            await TempFileCleaner.Instance.DeleteFilesAsync(a, b);
             Assert.False(File.Exists(a) || File.Exists(b));
             Assert.True(File.Exists(kept));
         }
 
         [Fact]
-        public void DeletesFilesWithTheSameName()
+        public async Task DeletesFilesWithTheSameName()
         {
             var tmp = Touch("scan.tmp");
             var pdf = Touch("scan.pdf");
             var other = Touch("other.tmp");
-            TempFileCleaner.Instance.DeleteFilesWithSameName(tmp).Wait();
+            await TempFileCleaner.Instance.DeleteFilesWithSameName(tmp);
             Assert.False(File.Exists(tmp) || File.Exists(pdf));
             Assert.True(File.Exists(other));
         }
 
         [Fact]
-        public void DeletesFilesWithTheSameExtension()
+        public async Task DeletesFilesWithTheSameExtension()
         {
             var a = Touch("a.tmp");
             var b = Touch("b.tmp");
             var pdf = Touch("a.pdf");
-            TempFileCleaner.Instance.DeleteFilesWithSameExtension(a).Wait();
+            await TempFileCleaner.Instance.DeleteFilesWithSameExtension(a);
             Assert.False(File.Exists(a) || File.Exists(b));
             Assert.True(File.Exists(pdf));
         }
 
         [Fact]
-        public void LaterCallSweepsMarkedPair()
+        public async Task LaterCallSweepsMarkedPair()
         {
             var marker = Touch("left_delete.tmp");
             var left = Touch("left.tmp");
             var lone = Touch("lone_delete.tmp");
-            TempFileCleaner.Instance.DeleteFileAsync(Touch("next.tmp")).Wait();
+            await TempFileCleaner.Instance.DeleteFileAsync(Touch("next.tmp"));
             Assert.False(File.Exists(marker) || File.Exists(left));
             Assert.True(File.Exists(lone));
         }
