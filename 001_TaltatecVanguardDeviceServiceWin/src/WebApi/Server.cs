@@ -1,5 +1,6 @@
 namespace Taltatec.Vanguard.Device.Service.WebApi
 {
+    using System;
     using System.Net;
     using System.Threading.Tasks;
 
@@ -41,7 +42,7 @@ namespace Taltatec.Vanguard.Device.Service.WebApi
                 {
                     return;
                 }
-                catch (System.ObjectDisposedException)
+                catch (ObjectDisposedException)
                 {
                     return;
                 }
