@@ -204,14 +204,18 @@ internal sealed class Session(TcpClient client, string connectionString, Concurr
         using var command = Command(sql, parameters);
         using var reader = command.ExecuteReader();
         var counted = -1;
-        do
+        void Count()
         {
             if (reader.RecordsAffected != counted)
             {
                 reply.Done(done, 0x11, 0, reader.RecordsAffected - Math.Max(counted, 0));
                 counted = reader.RecordsAffected;
             }
+        }
 
+        do
+        {
+            Count();
             if (reader.FieldCount > 0)
             {
                 ResultSet(reply, done, reader);
@@ -219,10 +223,7 @@ internal sealed class Session(TcpClient client, string connectionString, Concurr
         }
         while (reader.NextResult());
 
-        if (reader.RecordsAffected != counted)
-        {
-            reply.Done(done, 0x11, 0, reader.RecordsAffected - Math.Max(counted, 0));
-        }
+        Count();
     }
 
     private static void ResultSet(TdsWriter reply, byte done, SqliteDataReader reader)
