@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
@@ -20,8 +19,7 @@ namespace Backend.Tests
 
         private static string CopyWithPort(string port)
         {
-            var sep = Path.DirectorySeparatorChar;
-            var source = AppDomain.CurrentDomain.BaseDirectory.Replace(sep + "tests" + sep, sep + "001_TaltatecVanguardDeviceServiceWin" + sep);
+            var source = Local.OutputOf("001_TaltatecVanguardDeviceServiceWin");
             var target = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             foreach (var file in Directory.GetFiles(source))
             {
@@ -65,10 +63,7 @@ namespace Backend.Tests
         [Fact]
         public void ServiceAnswersUntilSigtermStopsIt()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            var port = Local.FreePort();
             var url = "http://127.0.0.1:" + port + "/devices";
             var log = new StringBuilder();
 

@@ -3,8 +3,6 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using Taltatec.Vanguard.DataProvider.SQL;
 using Xunit;
 
@@ -20,13 +18,8 @@ namespace Backend.Tests
 
         public StandIn()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            var sep = Path.DirectorySeparatorChar;
-            var folder = AppDomain.CurrentDomain.BaseDirectory.Replace(sep + "tests" + sep, sep + "stubs" + sep + "SqlServerStandIn" + sep).Replace("net48", "net10.0");
+            var port = Local.FreePort();
+            var folder = Local.OutputOf("stubs/SqlServerStandIn").Replace("net48", "net10.0");
             server = Process.Start(new ProcessStartInfo("dotnet", "\"" + Path.Combine(folder, "SqlServerStandIn.dll") + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
             server.StandardOutput.ReadLine();
 
