@@ -45,6 +45,8 @@ namespace Backend.Tests
             public int Id { get; set; }
             public string Title { get; set; }
             public DateTime Recorded { get; set; }
+
+            public decimal Fee { get; set; }
         }
 
         private static SqlParameter P(string name, object value) => new SqlParameter(name, value);
@@ -54,11 +56,11 @@ namespace Backend.Tests
         {
             using (var adapter = new SqlDbAdapter())
             {
-                adapter.ExecNonQuery("CREATE TABLE Documents (Id INT, Title NVARCHAR(100), Recorded DATETIME)");
-                Assert.Equal(1, adapter.ExecNonQuery("INSERT INTO Documents (Id, Title, Recorded) VALUES (@id, @title, @recorded)", P("@id", 7), P("@title", "Deed of trust"), P("@recorded", new DateTime(2021, 3, 4, 5, 6, 7))));
-                adapter.ExecNonQuery("INSERT INTO Documents (Id, Title) VALUES (@id, @title)", P("@id", 8), P("@title", "Lien"));
+                adapter.ExecNonQuery("CREATE TABLE Documents (Id INT, Title NVARCHAR(100), Recorded DATETIME, Fee DECIMAL(10,2))");
+                Assert.Equal(1, adapter.ExecNonQuery("INSERT INTO Documents (Id, Title, Recorded, Fee) VALUES (@id, @title, @recorded, @fee)", P("@id", 7), P("@title", "Deed of trust"), P("@recorded", new DateTime(2021, 3, 4, 5, 6, 7)), P("@fee", 8m)));
+                adapter.ExecNonQuery("INSERT INTO Documents (Id, Title, Fee) VALUES (@id, @title, @fee)", P("@id", 8), P("@title", "Lien"), P("@fee", 12.5m));
 
-                using (var reader = adapter.ExecDataReader("SELECT Id, Title, Recorded FROM Documents WHERE Id < @max ORDER BY Id", P("@max", 100)))
+                using (var reader = adapter.ExecDataReader("SELECT Id, Title, Recorded, Fee FROM Documents WHERE Id < @max ORDER BY Id", P("@max", 100)))
                 {
                     var documents = new ObjectReader<Document>(reader).ReadObjects();
                     Assert.Equal(2, documents.Count);
@@ -66,6 +68,8 @@ namespace Backend.Tests
                     Assert.Equal(new DateTime(2021, 3, 4, 5, 6, 7), documents[0].Recorded);
                     Assert.Equal(8, documents[1].Id);
                     Assert.Equal(default(DateTime), documents[1].Recorded);
+                    Assert.Equal(8m, documents[0].Fee);
+                    Assert.Equal(12.5m, documents[1].Fee);
                 }
             }
         }

@@ -142,6 +142,7 @@ internal static class Values
 
         return first switch
         {
+            long when values.Any(v => v is double) => ColumnKind.Float,
             long => declared.Contains("BIGINT") || values.Any(v => v is long l && (l < int.MinValue || l > int.MaxValue)) ? ColumnKind.BigInt : ColumnKind.Int,
             double => ColumnKind.Float,
             byte[] => ColumnKind.Binary,
