@@ -1,4 +1,4 @@
-using System;
+using Taltatec.Vanguard.Infrastructure.Declarations;
 using Taltatec.Vanguard.Infrastructure.ReferenceData;
 using Taltatec.Vanguard.Security;
 using Xunit;
@@ -12,7 +12,8 @@ namespace Backend.Tests
         {
             Assert.Equal((int)Enums.OriginType.CRS, new Agent { Origin = "crs" }.OriginId);
             Assert.Equal(7, new Agent { Origin = "7" }.OriginId);
-            Assert.Throws<ArgumentException>(() => new Agent { Origin = "Nowhere" }.OriginId);
+            Assert.Equal((int)Enums.OriginType.OutSideWorld, new Agent { Origin = "Nowhere" }.OriginId);
+            Assert.Equal((int)Enums.OriginType.OutSideWorld, new Agent().OriginId);
         }
 
         [Fact]
@@ -27,6 +28,15 @@ namespace Backend.Tests
             Assert.Equal("Admin Suspend", Enums.CapturingTaskStatus.AdminHold.GetAttributeDisplayName());
             Assert.Equal("Pending", Enums.CapturingTaskStatus.Pending.GetAttributeDisplayName());
             Assert.Equal("42", ((Enums.CapturingTaskStatus)42).GetAttributeDisplayName());
+            Assert.Equal("VerificationTask", Enums.ElementTypes.VerificationTask.GetAttributeDisplayName());
+            Assert.Equal("IndexingTask", Enums.ElementTypes.IndexingTask.GetAttributeDisplayName());
+        }
+
+        [Fact]
+        public void WorkflowFlagsKeepTheirOwnSlots()
+        {
+            Assert.NotEqual(WfKeys.Doc.EStampLevel, WfKeys.Doc.CaptureAndIndexAvailable);
+            Assert.NotEqual(WfKeys.Orders.IsOrderProcessed, WfKeys.Orders.IsSSNRedacted);
         }
     }
 }

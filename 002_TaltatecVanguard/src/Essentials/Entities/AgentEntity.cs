@@ -68,13 +68,13 @@ namespace Taltatec.Vanguard.Essentials.Entities
         /// </summary>
         public int OriginId
         {
-            // Origin must hold an OriginType member name, matched in any case, or a numeric
-            // string; null, empty or unknown text makes Enum.Parse throw on every read of
-            // OriginId. A numeric string such as "7" parses even when no member has that value,
-            // and OriginId then returns 7.
-            get { var originType = Enum.Parse(typeof (OriginType), Origin, true);
-                // Enum.Parse returns a boxed OriginType, so it is unboxed to the enum first and
-                // then converted to its underlying int.
+            // Origin holds an OriginType member name, matched in any case, or a numeric string;
+            // null, empty or unknown text gives OutSideWorld. A numeric string such as "7" parses
+            // even when no member has that value, and OriginId then returns 7.
+            get { OriginType parsed;
+                var originType = Enum.TryParse(Origin, true, out parsed) ? (object) parsed : null;
+                // A parsed origin is boxed, so it is unboxed to the enum first and then converted
+                // to its underlying int.
                 return (originType == null)
                     ? (int) OriginType.OutSideWorld
                     : (int) (OriginType) originType;

@@ -10,10 +10,6 @@ namespace Taltatec.Vanguard.Essentials.Entities
     public class LockedElementEntity
     {
         public int ElementId { get; set; }
-        /// <summary>
-        /// IndexingTask and VerificationTask share 5, so this type alone cannot tell those two
-        /// locks apart.
-        /// </summary>
         public Enums.ElementTypes ElementType { get; set; }
         public int AgentId { get; set; }
         public string AgentName { get; set; }

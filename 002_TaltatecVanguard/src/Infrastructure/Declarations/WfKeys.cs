@@ -367,7 +367,7 @@ namespace Taltatec.Vanguard.Infrastructure.Declarations
             public const ParameterKeys StampsList = ParameterKeys.StampsList;
             public const ParameterKeys StampsListForPages = ParameterKeys.StampsListForPages;
             public const ParameterKeys EStampLevel = ParameterKeys.EStampLevel;
-            public const ParameterKeys CaptureAndIndexAvailable = ParameterKeys.EStampLevel;
+            public const ParameterKeys CaptureAndIndexAvailable = ParameterKeys.CaptureAndIndexAvailable;
             public const ParameterKeys ExportReturnAddress = ParameterKeys.ExportReturnAddress;
             public const ParameterKeys IgnoreStamps = ParameterKeys.IgnoreStamps;
             public const ParameterKeys DocumentEmpty = ParameterKeys.DocumentEmpty;
@@ -465,7 +465,7 @@ namespace Taltatec.Vanguard.Infrastructure.Declarations
             public const ParameterKeys OrderHistory = ParameterKeys.OrderHistory;
             public const ParameterKeys OrderId = ParameterKeys.OrderId;
             public const ParameterKeys IsOrderProcessed = ParameterKeys.IsOrderProcessed;
-            public const ParameterKeys IsSSNRedacted = ParameterKeys.IsOrderProcessed;
+            public const ParameterKeys IsSSNRedacted = ParameterKeys.IsSSNRedacted;
             /// <summary>
             /// The numbered order ids and order item ids hold two values in separate slots, for
             /// steps that work on a pair.

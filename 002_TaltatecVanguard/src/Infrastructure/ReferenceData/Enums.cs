@@ -190,10 +190,6 @@ namespace Taltatec.Vanguard.Infrastructure.ReferenceData
             Clerk3Stamp = 4
         }
 
-        /// <summary>
-        /// VerificationTask and IndexingTask share 5, so a 5 cannot tell them apart, and ToString
-        /// and the display lookup return the name of only one of them.
-        /// </summary>
         public enum ElementTypes
         {
             Order = 1,
@@ -201,7 +197,7 @@ namespace Taltatec.Vanguard.Infrastructure.ReferenceData
             OrderPayment = 3,
             CaptureTask = 4,
             IndexingTask = 5,
-            VerificationTask = 5
+            VerificationTask = 6
         }
 
         /// <summary>
