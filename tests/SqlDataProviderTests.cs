@@ -71,6 +71,13 @@ namespace Backend.Tests
                     Assert.Equal(8m, documents[0].Fee);
                     Assert.Equal(12.5m, documents[1].Fee);
                 }
+
+                using (var reader = adapter.ExecDataReader("SELECT a.Id, a.Title, b.Id FROM Documents a JOIN Documents b ON b.Id = a.Id + 1"))
+                {
+                    var joined = new ObjectReader<Document>(reader).ReadObjects();
+                    Assert.Equal(7, joined[0].Id);
+                    Assert.Equal("Deed of trust", joined[0].Title);
+                }
             }
         }
 
@@ -115,6 +122,10 @@ namespace Backend.Tests
                 adapter.CommitTransaction();
                 adapter.BeginTransaction();
                 Assert.Equal(2, adapter.ExecScalarTransaction("AddNote", P("@Text", "undone")));
+                adapter.RollbackTransaction();
+                adapter.BeginTransaction();
+                adapter.ExecNonQuery("INSERT INTO Notes (Text) VALUES (@Text)", P("@Text", "also undone"));
+                Assert.Equal(2, adapter.ExecScalar("SELECT COUNT(*) FROM Notes"));
                 adapter.RollbackTransaction();
 
                 Assert.Equal("kept", adapter.ExecScalar("SELECT group_concat(Text) FROM Notes"));

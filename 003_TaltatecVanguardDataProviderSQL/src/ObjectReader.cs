@@ -64,11 +64,11 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             // non-blank prefix is trimmed before use.
             this.prefix = string.IsNullOrWhiteSpace(prefix) ? string.Empty : prefix.Trim();
             this.fields = new Dictionary<string, int>();
-            // Column names are stored lower-cased so lookups ignore case; two columns whose names
-            // differ only by case make Add throw here.
+            // Column names are stored lower-cased so lookups ignore case; of two columns whose
+            // names differ only by case, or match, the first is kept, as GetOrdinal finds it.
             for (var f = 0; f < reader.FieldCount; f++)
             {
-                this.fields.Add(reader.GetName(f).ToLower(), f);
+                if (!this.fields.ContainsKey(reader.GetName(f).ToLower())) this.fields.Add(reader.GetName(f).ToLower(), f);
             }
 
             // Initialize runs last, after the field map is built, so an override can already read

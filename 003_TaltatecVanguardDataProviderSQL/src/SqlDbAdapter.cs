@@ -63,8 +63,8 @@ namespace Taltatec.Vanguard.DataProvider.SQL
         public SqlTransaction BeginTransaction()
         {
             this.OpenConnection();
-            // The transaction is only attached to commands in ExecScalarTransaction; the other
-            // methods here do not set cmd.Transaction.
+            // Every command made while the transaction is open is enlisted in it, and the
+            // connection stays open until commit, rollback or dispose.
             this.Trans = this.Conn.BeginTransaction();
             return this.Trans;
         }
@@ -109,9 +109,7 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             try
             {
                 this.OpenConnection();
-                // cmd.Transaction is never set here, so a call made while a transaction is open is
-                // not enlisted in it.
-                using (var cmd = new SqlCommand(qry, Conn) {CommandType = cmdType})
+                using (var cmd = new SqlCommand(qry, Conn, this.Trans) {CommandType = cmdType})
                 {
                     if (parameters != null) cmd.Parameters.AddRange(parameters);
                     output = cmd.ExecuteNonQuery();
@@ -129,8 +127,9 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             }
             finally
             {
-                // The connection closes after every call, success or failure.
-                this.CloseConnection();
+                // The connection closes after every call, success or failure, unless a
+                // transaction is open on it.
+                if (this.Trans == null) this.CloseConnection();
             }
             // The timing is logged only on success; a thrown call logs the error instead.
             Logger.LogSqlDebug(qry, DateTime.Now.Subtract(timer), parameters);
@@ -165,18 +164,18 @@ namespace Taltatec.Vanguard.DataProvider.SQL
                 this.OpenConnection();
                 // The command is not disposed and the connection left open, because the returned
                 // reader still needs both; the caller must close it.
-                var cmd = new SqlCommand(qry, Conn) {CommandType = cmdType};
+                var cmd = new SqlCommand(qry, Conn, this.Trans) {CommandType = cmdType};
                 if (parameters != null) cmd.Parameters.AddRange(parameters);
                 output = cmd.ExecuteReader();
             }
             catch (SqlException ex)
             {
+                if (this.Trans == null) this.CloseConnection();
                 Logger.LogError("{0}\n{1}", ex.Procedure, ex);
                 throw;
             }
             catch (Exception ex)
             {
-                // Only non-SQL errors close the connection here; a SqlException leaves it open.
                 this.CloseConnection();
                 Logger.LogError(ex);
                 throw;
@@ -194,7 +193,7 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             try
             {
                 this.OpenConnection();
-                using (var cmd = new SqlCommand(qry, this.Conn))
+                using (var cmd = new SqlCommand(qry, this.Conn, this.Trans))
                 {
                     cmd.CommandType = CommandType.StoredProcedure;
                     if (parameters != null) cmd.Parameters.AddRange(parameters);
@@ -216,7 +215,7 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             }
             finally
             {
-                this.CloseConnection();
+                if (this.Trans == null) this.CloseConnection();
             }
             Logger.LogSqlDebug(qry, DateTime.Now.Subtract(timer), parameters);
             return ds;
@@ -277,7 +276,7 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             try
             {
                 this.OpenConnection();
-                using (var cmd = new SqlCommand(qry, Conn) {CommandType = cmdType})
+                using (var cmd = new SqlCommand(qry, Conn, this.Trans) {CommandType = cmdType})
                 {
                     if (parameters != null) cmd.Parameters.AddRange(parameters);
                     // This logs the time spent before execution; the call after the finally logs
@@ -298,7 +297,7 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             }
             finally
             {
-                this.CloseConnection();
+                if (this.Trans == null) this.CloseConnection();
             }
             Logger.LogSqlDebug(qry, DateTime.Now.Subtract(timer), parameters);
             return output;
@@ -316,7 +315,7 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             try
             {
                 this.OpenConnection();
-                using (var cmd = new SqlCommand(qry, Conn) {CommandType = cmdType})
+                using (var cmd = new SqlCommand(qry, Conn, this.Trans) {CommandType = cmdType})
                 {
                     if (parameters != null) cmd.Parameters.AddRange(parameters);
                     // The procedure's RETURN value comes back through this added parameter;
@@ -344,7 +343,7 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             }
             finally
             {
-                this.CloseConnection();
+                if (this.Trans == null) this.CloseConnection();
             }
             Logger.LogSqlDebug(qry, DateTime.Now.Subtract(timer), parameters);
             return output;
