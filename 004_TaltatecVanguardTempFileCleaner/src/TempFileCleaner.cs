@@ -159,14 +159,16 @@ namespace Taltatec.Vanguard.TempFileCleaner
                     {
                         try
                         {
-                            if (File.Exists(file.originalFile))
-                            {
-                                File.Delete(file.originalFile);
-                            }
-
+                            // The flagged file goes first, so a marker stays for a later retry
+                            // when it still can't be deleted.
                             if (File.Exists(file.markedFile))
                             {
                                 File.Delete(file.markedFile);
+                            }
+
+                            if (File.Exists(file.originalFile))
+                            {
+                                File.Delete(file.originalFile);
                             }
                         }
                         catch (Exception exception)
@@ -215,7 +217,7 @@ namespace Taltatec.Vanguard.TempFileCleaner
             // "C:\tmp\report.pdf" → "C:\tmp\report_delete.pdf".
             var markedFileName = Path.GetFileNameWithoutExtension(path) + _delete + Path.GetExtension(path);
 
-            return Path.GetFullPath(path).Replace(Path.GetFileName(path), markedFileName);
+            return Path.Combine(Path.GetDirectoryName(Path.GetFullPath(path)), markedFileName);
         }
 
         private const string _delete = "_delete";
