@@ -39,7 +39,7 @@ namespace Backend.Tests
         [Fact]
         public void GetResultRebuildsRegisteredResultType()
         {
-            var job = new DeviceJobEntity { DeviceJobConfig = "<anyType " + Xsi + " xsi:type=\"FileCopyJobResult\"><ExecutorMachineName>ws2</ExecutorMachineName><Status>Copied</Status></anyType>" };
+            var job = new DeviceJobEntity { DeviceJobConfig = "<anyType " + Xsi + " xsi:type=\"FileCopyJobConfig\"><Path>/in/a.tif</Path></anyType>", DeviceJobResult = "<anyType " + Xsi + " xsi:type=\"FileCopyJobResult\"><ExecutorMachineName>ws2</ExecutorMachineName><Status>Copied</Status></anyType>" };
             var result = Assert.IsType<FileCopyJobResult>(job.GetResult(Container()));
             Assert.Equal("ws2", result.ExecutorMachineName);
             Assert.Equal("Copied", result.Status);

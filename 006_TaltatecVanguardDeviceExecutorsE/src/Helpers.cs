@@ -25,16 +25,16 @@ namespace Taltatec.Vanguard.Device.Executors.Entities
         }
 
         /// <summary>
-        /// Rebuilds a result object from the stored DeviceJobConfig text, using only types
+        /// Rebuilds a result object from the stored DeviceJobResult text, using only types
         /// registered as IDeviceJobResult. It returns null when that text is null or empty.
         /// </summary>
         public static IDeviceJobResult GetResult(this DeviceJobEntity deviceJobEntity, UnityContainer container)
         {
-            if (!string.IsNullOrEmpty(deviceJobEntity.DeviceJobConfig))
+            if (!string.IsNullOrEmpty(deviceJobEntity.DeviceJobResult))
             {
                 // The "as" cast gives null when the object rebuilt is not an IDeviceJobResult.
                 return SerializationHelper.DeserializeRawObject(
-                    deviceJobEntity.DeviceJobConfig, container.GetTypes<IDeviceJobResult>()) as IDeviceJobResult;
+                    deviceJobEntity.DeviceJobResult, container.GetTypes<IDeviceJobResult>()) as IDeviceJobResult;
             }
 
             return null;
