@@ -68,7 +68,8 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             // names differ only by case, or match, the first is kept, as GetOrdinal finds it.
             for (var f = 0; f < reader.FieldCount; f++)
             {
-                if (!this.fields.ContainsKey(reader.GetName(f).ToLower())) this.fields.Add(reader.GetName(f).ToLower(), f);
+                var name = reader.GetName(f).ToLower();
+                if (!this.fields.ContainsKey(name)) this.fields.Add(name, f);
             }
 
             // Initialize runs last, after the field map is built, so an override can already read

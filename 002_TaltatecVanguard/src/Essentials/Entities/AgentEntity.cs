@@ -71,13 +71,10 @@ namespace Taltatec.Vanguard.Essentials.Entities
             // Origin holds an OriginType member name, matched in any case, or a numeric string;
             // null, empty or unknown text gives OutSideWorld. A numeric string such as "7" parses
             // even when no member has that value, and OriginId then returns 7.
-            get { OriginType parsed;
-                var originType = Enum.TryParse(Origin, true, out parsed) ? (object) parsed : null;
-                // A parsed origin is boxed, so it is unboxed to the enum first and then converted
-                // to its underlying int.
-                return (originType == null)
+            get { OriginType originType;
+                return !Enum.TryParse(Origin, true, out originType)
                     ? (int) OriginType.OutSideWorld
-                    : (int) (OriginType) originType;
+                    : (int) originType;
             }
         }
         
