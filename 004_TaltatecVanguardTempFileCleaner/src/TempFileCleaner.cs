@@ -138,20 +138,19 @@ namespace Taltatec.Vanguard.TempFileCleaner
             {
                 try
                 {
-                    var pathes = Path.GetDirectoryName(path);
+                    var directory = Path.GetDirectoryName(path);
 
-                    Logger.LogDebug("Get all marked and original files from directory: {0}.", pathes);
+                    Logger.LogDebug("Get all marked and original files from directory: {0}.", directory);
 
                     // Matches any name containing "_delete", not only markers made here.
-                    var markedFiles = Directory.GetFiles(pathes, "*_delete*");
-                    var allFiles = Directory.GetFiles(pathes);
+                    var markedFiles = Directory.GetFiles(directory, "*_delete*");
+                    var allFiles = Directory.GetFiles(directory);
 
                     // Removing "_delete" gives "C:\t\a_delete.tmp" → "C:\t\a.tmp", and only pairs
-                    // whose flagged file still exists are joined. Despite the names, originalFile
-                    // holds the marker and markedFile the flagged file.
+                    // whose original file still exists are joined.
                     var filesToDelete = markedFiles.Join(allFiles,
                         df => df.Replace(_delete, string.Empty),
-                        f => f, (df, f) => new { originalFile = df, markedFile = f });
+                        f => f, (df, f) => new { markedFile = df, originalFile = f });
 
                     Logger.LogDebug("Try to delete all marked and original files by path: {0}.", path);
 
@@ -159,16 +158,16 @@ namespace Taltatec.Vanguard.TempFileCleaner
                     {
                         try
                         {
-                            // The flagged file goes first, so a marker stays for a later retry
+                            // The original file goes first, so a marker stays for a later retry
                             // when it still can't be deleted.
-                            if (File.Exists(file.markedFile))
-                            {
-                                File.Delete(file.markedFile);
-                            }
-
                             if (File.Exists(file.originalFile))
                             {
                                 File.Delete(file.originalFile);
+                            }
+
+                            if (File.Exists(file.markedFile))
+                            {
+                                File.Delete(file.markedFile);
                             }
                         }
                         catch (Exception exception)
