@@ -116,9 +116,9 @@ namespace Taltatec.Vanguard.DataProvider.SQL
             {
                 // A DisplayNameAttribute, when present, names the column instead of the property
                 // name.
-                var attributes = property.GetCustomAttributes(typeof(DisplayNameAttribute), false).FirstOrDefault();
+                var attribute = property.GetCustomAttributes(typeof(DisplayNameAttribute), false).FirstOrDefault();
 
-                var value = this.ReadField(property.Name, attributes == null ? null : ((DisplayNameAttribute)attributes).DisplayName);
+                var value = this.ReadField(property.Name, attribute == null ? null : ((DisplayNameAttribute)attribute).DisplayName);
 
                 // Null means the column is missing or holds DBNull; the property then keeps the
                 // value the constructor gave it.
