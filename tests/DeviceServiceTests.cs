@@ -19,7 +19,7 @@ namespace Backend.Tests
 
         private static string CopyWithPort(string port)
         {
-            var source = Local.OutputOf("001_TaltatecVanguardDeviceServiceWin");
+            var source = Local.OutputOf("Taltatec.Vanguard.Device.Service.WindowsHost");
             var target = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             foreach (var file in Directory.GetFiles(source))
             {
